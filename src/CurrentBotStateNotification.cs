@@ -1,0 +1,7 @@
+namespace BuddyControlPanel
+{
+    public class CurrentBotStateNotification
+    {
+        public bool IsRunning { get; set; }
+    }
+}
